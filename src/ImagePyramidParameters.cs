@@ -54,8 +54,18 @@ namespace Rendario.PyramidService.Types
         [DataMember]
         public System.Drawing.Rectangle TileLayerViewRect { get; set; }               
 
-        [DataMember]
         public System.Drawing.Drawing2D.Matrix Scaling { get; set; }
+
+        /// <summary>
+        /// Matrix has no settable members, so its six elements cross the wire under Scaling's name
+        /// and the matrix is rebuilt from them.
+        /// </summary>
+        [DataMember(Name = "Scaling")]
+        private float[] ScalingElements
+        {
+            get { return Scaling?.Elements; }
+            set { Scaling = value == null ? null : new System.Drawing.Drawing2D.Matrix(value[0], value[1], value[2], value[3], value[4], value[5]); }
+        }
 
         [DataMember]
         public string ProjectLocation { get; set; }
